@@ -54,6 +54,7 @@ namespace Lucifer
             this.otevritTlacitko.Image = global::Lucifer.Properties.Resources.folder;
             this.otevritTlacitko.Name = "otevritTlacitko";
             this.otevritTlacitko.Text = "Otevřít";
+            this.otevritTlacitko.Click += new System.EventHandler(this.otevritTlacitko_Click);
             // 
             // ulozitTlacitko
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Lucifer
@@ -14,6 +15,41 @@ namespace Lucifer
         public MainWindow()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Otevřít: zeptá se na soubor přenosu z analyzátoru a ukáže jeho pole
+        /// </summary>
+        private void otevritTlacitko_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new OpenFileDialog())
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    try
+                    {
+                        Otevrit(dialog.FileName);
+                    }
+                    catch (InvalidDataException chyba)
+                    {
+                        MessageBox.Show(this, chyba.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Naplní tabulku poli souboru přenosu podle definice jeho analyzátoru
+        /// </summary>
+        /// <param name="soubor">cesta k souboru přenosu</param>
+        /// <exception cref="InvalidDataException">neznámý typ přístroje; tabulka pak zůstane prázdná</exception>
+        internal void Otevrit(string soubor)
+        {
+            tabulka.Rows.Clear();
+            foreach (string[] radek in new Prenos(soubor).Radky())
+            {
+                tabulka.Rows.Add(radek);
+            }
         }
 
         /// <summary>
