@@ -61,6 +61,7 @@ namespace Lucifer
             this.ulozitTlacitko.Image = global::Lucifer.Properties.Resources.disk;
             this.ulozitTlacitko.Name = "ulozitTlacitko";
             this.ulozitTlacitko.Text = "Uložit";
+            this.ulozitTlacitko.Click += new System.EventHandler(this.ulozitTlacitko_Click);
             // 
             // konecTlacitko
             // 

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Lucifer
@@ -50,6 +52,30 @@ namespace Lucifer
             {
                 tabulka.Rows.Add(radek);
             }
+        }
+
+        /// <summary>
+        /// Uložit: zeptá se na soubor CSV a zapíše do něj řádky tabulky
+        /// </summary>
+        private void ulozitTlacitko_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new SaveFileDialog { Filter = "Soubory CSV (*.csv)|*.csv" })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    Ulozit(dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Zapíše řádky tabulky v jejich pořadí jako kód;název;hodnota, v UTF-8 a bez záhlaví
+        /// </summary>
+        /// <param name="soubor">cesta k souboru CSV</param>
+        internal void Ulozit(string soubor)
+        {
+            File.WriteAllLines(soubor, tabulka.Rows.Cast<DataGridViewRow>()
+                .Select(radek => string.Join(";", radek.Cells.Cast<DataGridViewCell>().Select(bunka => bunka.Value))), Encoding.UTF8);
         }
 
         /// <summary>

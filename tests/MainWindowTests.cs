@@ -102,5 +102,21 @@ namespace Lucifer.Tests
             }
             File.Delete(soubor);
         }
+
+        [Fact]
+        public void UlozitZapiseRadkyTabulkyDoCsv()
+        {
+            string soubor = Path.GetTempFileName();
+            using (var okno = new MainWindow())
+            {
+                okno.Otevrit(Stub("A400.txt"));
+                okno.Ulozit(soubor);
+                string[] radky = File.ReadAllLines(soubor);
+                Assert.Equal(okno.tabulka.Rows.Count, radky.Length);
+                Assert.Equal("11;Typ přístroje;A400", radky[0]);
+                Assert.Contains("918;Rozdíl 4-Pa: Pa;1,9", radky);
+            }
+            File.Delete(soubor);
+        }
     }
 }
