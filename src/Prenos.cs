@@ -126,7 +126,7 @@ namespace Lucifer
                     List<string> seznam;
                     if (hodnoty.TryGetValue(argumenty[0], out seznam))
                     {
-                        var cisla = seznam.Select(Cislo).ToList();
+                        var cisla = seznam.Select(Cislo);
                         vysledek = funkce == "MINA" ? cisla.Min() : cisla.Max();
                     }
                     break;
