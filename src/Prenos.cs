@@ -91,12 +91,20 @@ namespace Lucifer
         }
 
         /// <summary>
+        /// Všechny hodnoty pole v pořadí ze souboru; prázdný seznam, když pole hodnotu nemá
+        /// </summary>
+        private List<string> Hodnoty(string kod)
+        {
+            List<string> seznam;
+            return hodnoty.TryGetValue(kod, out seznam) ? seznam : new List<string>();
+        }
+
+        /// <summary>
         /// První hodnota pole, nebo null, když pole hodnotu nemá
         /// </summary>
         private string Hodnota(string kod)
         {
-            List<string> seznam;
-            return hodnoty.TryGetValue(kod, out seznam) ? seznam[0] : null;
+            return Hodnoty(kod).FirstOrDefault();
         }
 
         /// <summary>
@@ -123,12 +131,8 @@ namespace Lucifer
                     break;
                 case "MINA":
                 case "MAXA":
-                    List<string> seznam;
-                    if (hodnoty.TryGetValue(argumenty[0], out seznam))
-                    {
-                        var cisla = seznam.Select(Cislo);
-                        vysledek = funkce == "MINA" ? cisla.Min() : cisla.Max();
-                    }
+                    var cisla = Hodnoty(argumenty[0]).Select(Cislo);
+                    vysledek = funkce == "MINA" ? cisla.Min() : cisla.Max();
                     break;
                 case "DIFF":
                     vysledek = Cislo(Hodnota(argumenty[0])) - Cislo(Hodnota(argumenty[1]));
