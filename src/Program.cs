@@ -3,8 +3,6 @@ using System;
 
 using System.Windows.Forms;
 
-using Lucifer;
-
 namespace Lucifer
 {
     /// <summary>
